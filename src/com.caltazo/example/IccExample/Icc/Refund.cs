@@ -1,0 +1,35 @@
+using com.caltazo.Crypto;
+using com.caltazo.Util;
+using Newtonsoft.Json;
+
+namespace com.caltazo.Icc
+{
+       /**
+       * 退款接口请求类
+       * Class Refund
+       */
+    public class Refund : RequestObject
+    {
+        [JsonProperty(PropertyName = "merchantId")]
+        public string MerchantId { get; set; }
+
+        [JsonProperty(PropertyName = "orderRequestId")]
+        public string OrderRequestId { get; set; }
+
+        [JsonProperty(PropertyName = "requestId")]
+        public string RequestId { get; set; }
+
+        [JsonProperty(PropertyName = "notifyUrl")]
+        public string NotifyUrl { get; set; }
+
+        [JsonProperty(PropertyName = "amount")]
+        public string Amount { get; set; }
+
+        [JsonProperty(PropertyName = "remark")]
+        public string Remark { get; set; }
+
+        [JsonProperty(PropertyName = "hmac")]
+        public new string hmac { get; set; }
+
+    }
+}

@@ -1,0 +1,24 @@
+using com.caltazo.Crypto;
+using com.caltazo.Util;
+using Newtonsoft.Json;
+
+namespace com.caltazo.Icc
+{
+        /**
+       * 退款查询请求类
+       * Class RefundQuery
+       */
+    public class RefundQuery : RequestObject
+    {
+        [JsonProperty(PropertyName = "merchantId")]
+        public string MerchantId { get; set; }
+
+
+        [JsonProperty(PropertyName = "requestId")]
+        public string RequestId { get; set; }
+
+
+        [JsonProperty(PropertyName = "hmac")]
+        public new string hmac { get; set; }
+    }
+}

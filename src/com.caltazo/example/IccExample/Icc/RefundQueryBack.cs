@@ -1,0 +1,126 @@
+using com.caltazo.Crypto;
+using Newtonsoft.Json;
+
+namespace com.caltazo.Icc
+{
+        /**
+       * 退款查询返回类
+       * Class RefundQueryBack
+       */
+    public class RefundQueryBack : ResponseObject
+    {
+        private string merchantId;
+        private string requestId;
+        private string orderRequestId;
+        private string refundId;
+        private string bankNumber;
+        private string refundStatus;
+        private string amount;
+        private string currency;
+        private string refundSubmissionTime;
+        private string refundCompleteTime;
+        private string remark;
+
+
+        public RefundQueryBack()
+        {
+
+        }
+
+        public RefundQueryBack(string responsestr) : base(responsestr)
+        {
+            RefundQueryBack back = JsonConvert.DeserializeObject<RefundQueryBack>(responsestr);
+            this.MerchantId = back.merchantId;
+            this.Status = back.Status;
+            this.RequestId = back.requestId;
+            this.OrderRequestId = back.orderRequestId;
+            this.RefundId = back.refundId;
+            this.BankNumber = back.bankNumber;
+            this.RefundStatus = back.refundStatus;
+            this.Amount = back.amount;
+            this.Currency = back.currency;
+            this.RefundSubmissionTime = back.refundSubmissionTime;
+            this.RefundCompleteTime = back.refundCompleteTime;
+            this.Remark = back.remark;
+            this.Hmac = back.Hmac;
+        }
+
+        [JsonProperty(PropertyName = "merchantId")]
+        public string MerchantId
+        {
+            get { return merchantId; }
+            set { merchantId = value; }
+        }
+
+        [JsonProperty(PropertyName = "requestId")]
+        public string RequestId
+        {
+            get { return requestId; }
+            set { requestId = value; }
+        }
+
+        [JsonProperty(PropertyName = "orderRequestId")]
+        public string OrderRequestId
+        {
+            get { return orderRequestId; }
+            set { orderRequestId = value; }
+        }
+
+        [JsonProperty(PropertyName = "refundId")]
+        public string RefundId
+        {
+            get { return refundId; }
+            set { refundId = value; }
+        }
+
+        [JsonProperty(PropertyName = "bankNumber")]
+        public string BankNumber
+        {
+            get { return bankNumber; }
+            set { bankNumber = value; }
+        }
+
+        [JsonProperty(PropertyName = "refundStatus")]
+        public string RefundStatus
+        {
+            get { return refundStatus; }
+            set { refundStatus = value; }
+        }
+
+        [JsonProperty(PropertyName = "amount")]
+        public string Amount
+        {
+            get { return amount; }
+            set { amount = value; }
+        }
+
+        [JsonProperty(PropertyName = "currency")]
+        public string Currency
+        {
+            get { return currency; }
+            set { currency = value; }
+        }
+
+        [JsonProperty(PropertyName = "refundSubmissionTime")]
+        public string RefundSubmissionTime
+        {
+            get { return refundSubmissionTime; }
+            set { refundSubmissionTime = value; }
+        }
+
+        [JsonProperty(PropertyName = "refundCompleteTime")]
+        public string RefundCompleteTime
+        {
+            get { return refundCompleteTime; }
+            set { refundCompleteTime = value; }
+        }
+
+        [JsonProperty(PropertyName = "remark")]
+        public string Remark
+        {
+            get { return remark; }
+            set { remark = value; }
+        }
+
+    }
+}

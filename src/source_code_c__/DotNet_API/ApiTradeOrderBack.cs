@@ -1,0 +1,135 @@
+using Newtonsoft.Json;
+
+namespace com.caltazo.Icc
+{
+    /// <summary>
+    /// 标准交易下单-应答报文
+    /// 
+    /// </summary>
+    public class ApiTradeOrderBack : ResponseObject
+    {
+        /// <summary>
+        /// 商户Id
+        /// </summary>
+        private string merchantId;
+
+        [JsonProperty(PropertyName = "merchantId")]
+        public string MerchantId
+        {
+            get { return merchantId; }
+            set { merchantId = value; }
+        }
+
+        private string requestId;
+
+        [JsonProperty(PropertyName = "requestId")]
+        public string RequestId
+        {
+            get { return requestId; }
+            set { requestId = value; }
+        }
+
+        private string paymentModeAlias;
+        [JsonProperty(PropertyName = "paymentModeAlias")]
+        public string PaymentModeAlias
+        {
+            get { return paymentModeAlias; }
+            set { paymentModeAlias = value; }
+        }
+
+        private string bankNumber;
+        [JsonProperty(PropertyName = "bankNumber")]
+        public string BankNumber
+        {
+            get { return bankNumber; }
+            set { bankNumber = value; }
+        }
+
+        private string serialNumber;
+        [JsonProperty(PropertyName = "serialNumber")]
+        public string SerialNumber
+        {
+            get { return serialNumber; }
+            set { serialNumber = value; }
+        }
+
+        private string pstatus;
+        [JsonProperty(PropertyName = "pstatus")]
+        public string Pstatus
+        {
+            get { return pstatus; }
+            set { pstatus = value; }
+        }
+
+        private string pstatusDescription;
+        [JsonProperty(PropertyName = "pstatusDescription")]
+        public string PstatusDescription
+        {
+            get { return pstatusDescription; }
+            set { pstatusDescription = value; }
+        }
+
+        private string orderAmount;
+        [JsonProperty(PropertyName = "orderAmount")]
+        public string OrderAmount
+        {
+            get { return orderAmount; }
+            set { orderAmount = value; }
+        }
+
+        private string orderCurrency;
+        [JsonProperty(PropertyName = "orderCurrency")]
+        public string OrderCurrency
+        {
+            get { return orderCurrency; }
+            set { orderCurrency = value; }
+        }
+
+        private string submissionTime;
+        [JsonProperty(PropertyName = "submissionTime")]
+        public string SubmissionTime
+        {
+            get { return submissionTime; }
+            set { submissionTime = value; }
+        }
+
+        private string completeTime;
+        [JsonProperty(PropertyName = "completeTime")]
+        public string CompleteTime
+        {
+            get { return completeTime; }
+            set { completeTime = value; }
+        }
+
+        private string remark;
+        [JsonProperty(PropertyName = "remark")]
+        public string Remark
+        {
+            get { return remark; }
+            set { remark = value; }
+        }
+
+        public ApiTradeOrderBack() { }
+
+        public ApiTradeOrderBack(string responsestr)
+            : base(responsestr)
+        {
+            ApiTradeOrderBack ApiTradeOrderBack = JsonConvert.DeserializeObject<ApiTradeOrderBack>(responsestr);
+            MerchantId = ApiTradeOrderBack.MerchantId;
+            RequestId = ApiTradeOrderBack.RequestId;
+            Status = ApiTradeOrderBack.Status;
+            PaymentModeAlias = ApiTradeOrderBack.PaymentModeAlias;
+            BankNumber = ApiTradeOrderBack.BankNumber;
+            SerialNumber = ApiTradeOrderBack.SerialNumber;
+            Pstatus = ApiTradeOrderBack.Pstatus;
+            PstatusDescription = ApiTradeOrderBack.PstatusDescription;
+            OrderAmount = ApiTradeOrderBack.OrderAmount;
+            OrderCurrency = ApiTradeOrderBack.OrderCurrency;
+            SubmissionTime = ApiTradeOrderBack.SubmissionTime;
+            CompleteTime = ApiTradeOrderBack.CompleteTime;
+            Remark = ApiTradeOrderBack.Remark;
+            Hmac = ApiTradeOrderBack.Hmac;
+        }
+    }
+
+}
