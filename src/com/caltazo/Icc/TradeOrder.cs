@@ -1,5 +1,3 @@
-using com.caltazo.Util;
-using com.caltazo.Security;
 using com.caltazo.Entity;
 
 namespace com.caltazo.Icc

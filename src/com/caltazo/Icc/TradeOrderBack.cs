@@ -1,6 +1,4 @@
 using System;
-using com.caltazo.Util;
-using com.caltazo.Security;
 
 namespace com.caltazo.Icc
 {

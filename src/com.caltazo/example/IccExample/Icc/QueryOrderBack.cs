@@ -1,4 +1,3 @@
-using com.caltazo.Crypto;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,3 @@
-using com.caltazo.Crypto;
-using com.caltazo.Util;
 using Newtonsoft.Json;
 
 namespace com.caltazo.Icc
