@@ -147,9 +147,9 @@ Convert.ToBase64String(privateKeyParam.Exponent.ToByteArrayUnsigned()) +
                  c2 = new X509Certificate2(privateKeyPath, pfxPassword);
             }
 
-            RSACryptoServiceProvider key = c2.PrivateKey as RSACryptoServiceProvider;
+            RSA key = c2.GetRSAPrivateKey();
             byte[] bToBeSigned = Convert.FromBase64String(data); //要签名的原文
-            byte[] bSigned = key.SignData(bToBeSigned, "MD5"); //签名
+            byte[] bSigned = key.SignData(bToBeSigned, HashAlgorithmName.MD5, RSASignaturePadding.Pkcs1); //签名
             return Convert.ToBase64String(bSigned);
         }
     }

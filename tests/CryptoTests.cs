@@ -89,4 +89,11 @@ public class CryptoTests
         string cipher = Rsa.CFCAencryption(Cer, "card 4111");
         Assert.Equal("card 4111", Rsa.CFCADencryption(Pfx, cipher, "pw"));
     }
+
+    [Fact]
+    public void PrivateSignFromPfxIsAcceptedByVerifySign()
+    {
+        Assert.True(Rsa.VerifySign("YWJj", Cer, Rsa.privateSign(Pfx, "YWJj", "pw")));
+        Assert.True(Rsa.VerifySign("YWJj", Cer, Rsa.privateSign(PfxNoPassword, "YWJj", " ")));
+    }
 }
