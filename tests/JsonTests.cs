@@ -163,5 +163,10 @@ public class JsonTests
     {
         Assert.Equal("{\"a\":[{\"m\":\"1\",\"n\":\"2\"}],\"b\":{\"x\":\"3\",\"y\":\"4\"},\"c\":\"5\"}",
             Compact(JsonSort.SortJson(JToken.Parse("{\"c\":\"5\",\"b\":{\"y\":\"4\",\"x\":\"3\"},\"a\":[{\"n\":\"2\",\"m\":\"1\"}]}"), null)));
+        Assert.Equal("{\"a\":[{\"x\":\"3\",\"y\":{\"k\":\"1\"}}],\"b\":\"2\"}",
+            Compact(JsonSort.SortJson(JToken.Parse("{\"b\":\"2\",\"a\":[{\"y\":{\"k\":\"1\"},\"x\":\"3\"}]}"), null)));
+        Assert.Equal("{\"a\":[{\"y\":\"2\",\"z\":[{\"k\":\"1\"}]}]}",
+            Compact(JsonSort.SortJson(JToken.Parse("{\"a\":[{\"z\":[{\"k\":\"1\"}],\"y\":\"2\"}]}"), null)));
+        Assert.Equal("{\"a\":[\"x\",\"y\"]}", Compact(JsonSort.SortJson(JToken.Parse("{\"a\":[\"x\",\"y\"]}"), null)));
     }
 }

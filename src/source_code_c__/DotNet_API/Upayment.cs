@@ -73,6 +73,11 @@ namespace com.caltazo
                         for (int i = 0; i < joblist.Count; i++)
                         {
                             Newtonsoft.Json.Linq.JToken jis = joblist[i];
+                            if (jis is Newtonsoft.Json.Linq.JValue)
+                            {
+                                (obj as Newtonsoft.Json.Linq.JArray).Add(jis);
+                                continue;
+                            }
                             List<Newtonsoft.Json.Linq.JToken> node = jis.ToList();
                             List<string> sortlist = new List<string>();
                             for (int k = 0; k < node.Count; k++)
@@ -105,7 +110,7 @@ namespace com.caltazo
                                 if (job.First.Type == Newtonsoft.Json.Linq.JTokenType.Object)
                                 {
                                     Newtonsoft.Json.Linq.JToken obj3 = new Newtonsoft.Json.Linq.JObject();
-                                    (obj as Newtonsoft.Json.Linq.JObject).Add(jp.Name, obj3);
+                                    ((obj.Type == Newtonsoft.Json.Linq.JTokenType.Array ? obj2 : obj) as Newtonsoft.Json.Linq.JObject).Add(jp.Name, obj3);
                                     SortJson(job.First, obj3);                                    
                                 }
                                 else if (job.First.Type == Newtonsoft.Json.Linq.JTokenType.Array)
@@ -117,7 +122,7 @@ namespace com.caltazo
                                     }
                                     else if(obj.Type == Newtonsoft.Json.Linq.JTokenType.Array)
                                     {
-                                        (obj as Newtonsoft.Json.Linq.JArray).Add(obj3);
+                                        (obj2 as Newtonsoft.Json.Linq.JObject).Add(jp.Name, obj3);
                                     }
                                     SortJson(job.First, obj3);                                    
                                 }
