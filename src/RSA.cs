@@ -127,7 +127,7 @@ Convert.ToBase64String(privateKeyParam.Exponent.ToByteArrayUnsigned()) +
         /// </summary>
         public static string CFCADencryption(string prviateKeyPath, string data,string pfxPassword)
         {
-            X509Certificate2 c2 = new X509Certificate2(prviateKeyPath, pfxPassword, X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
+            X509Certificate2 c2 = new X509Certificate2(prviateKeyPath, pfxPassword, X509KeyStorageFlags.Exportable);
             string xml = c2.PrivateKey.ToXmlString(true);
             string decipherText = RSADecrypt(xml, data);
             return decipherText;

@@ -168,5 +168,7 @@ public class JsonTests
         Assert.Equal("{\"a\":[{\"y\":\"2\",\"z\":[{\"k\":\"1\"}]}]}",
             Compact(JsonSort.SortJson(JToken.Parse("{\"a\":[{\"z\":[{\"k\":\"1\"}],\"y\":\"2\"}]}"), null)));
         Assert.Equal("{\"a\":[\"x\",\"y\"]}", Compact(JsonSort.SortJson(JToken.Parse("{\"a\":[\"x\",\"y\"]}"), null)));
+        Assert.Equal("{\"a\":[[\"1\",\"2\"],[[\"3\"],{\"m\":\"4\",\"n\":\"5\"}]]}",
+            Compact(JsonSort.SortJson(JToken.Parse("{\"a\":[[\"1\",\"2\"],[[\"3\"],{\"n\":\"5\",\"m\":\"4\"}]]}"), null)));
     }
 }

@@ -78,6 +78,13 @@ namespace com.caltazo
                                 (obj as Newtonsoft.Json.Linq.JArray).Add(jis);
                                 continue;
                             }
+                            if (jis is Newtonsoft.Json.Linq.JArray)
+                            {
+                                Newtonsoft.Json.Linq.JToken obj5 = new Newtonsoft.Json.Linq.JArray();
+                                (obj as Newtonsoft.Json.Linq.JArray).Add(obj5);
+                                SortJson(jis, obj5);
+                                continue;
+                            }
                             List<Newtonsoft.Json.Linq.JToken> node = jis.ToList();
                             List<string> sortlist = new List<string>();
                             for (int k = 0; k < node.Count; k++)
