@@ -108,11 +108,10 @@ namespace com.caltazo
                                 newjoblist.Add(node.Where(p => Newtonsoft.Json.Linq.JProperty.Load(p.CreateReader()).Name == item).FirstOrDefault());
                             }
                             node = newjoblist;
-                            var Newjobs = node;
                             Newtonsoft.Json.Linq.JToken obj2 = new Newtonsoft.Json.Linq.JObject();
-                            for (int k = 0; k < Newjobs.Count; k++)
+                            for (int k = 0; k < node.Count; k++)
                             {
-                                Newtonsoft.Json.Linq.JToken job = Newjobs[k];
+                                Newtonsoft.Json.Linq.JToken job = node[k];
                                 Newtonsoft.Json.Linq.JProperty jp = Newtonsoft.Json.Linq.JProperty.Load(job.CreateReader());
                                 if (job.First.Type == Newtonsoft.Json.Linq.JTokenType.Object)
                                 {

@@ -90,8 +90,7 @@ Convert.ToBase64String(privateKeyParam.Exponent.ToByteArrayUnsigned()) +
             byte[] dataHashed = MD5.Create().ComputeHash(data);
             RSACryptoServiceProvider r = new RSACryptoServiceProvider();
             r.FromXmlString(strPrivateKey);
-            RSACryptoServiceProvider r2 = r;
-            RSAPKCS1SignatureFormatter f = new RSAPKCS1SignatureFormatter(r2);
+            RSAPKCS1SignatureFormatter f = new RSAPKCS1SignatureFormatter(r);
             f.SetHashAlgorithm("MD5");
             byte[] signedHashValue = f.CreateSignature(dataHashed);
             return Convert.ToBase64String(signedHashValue);

@@ -12,7 +12,7 @@ namespace com.caltazo
             byte[] str1 = Encoding.UTF8.GetBytes(str);
             byte[] str2 = sha.ComputeHash(str1);
             sha.Clear();
-            ((IDisposable)sha).Dispose();
+            sha.Dispose();
             return Convert.ToBase64String(str2);
         }
 

@@ -27,7 +27,7 @@ namespace com.caltazo.Icc
         public string Remark { get; set; }
 
         [JsonProperty(PropertyName = "hmac")]
-        public new string hmac { get; set; }
+        public string hmac { get; set; }
 
     }
 }

@@ -17,6 +17,6 @@ namespace com.caltazo.Icc
 
 
         [JsonProperty(PropertyName = "hmac")]
-        public new string hmac { get; set; }
+        public string hmac { get; set; }
     }
 }
