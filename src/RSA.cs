@@ -104,9 +104,9 @@ Convert.ToBase64String(privateKeyParam.Exponent.ToByteArrayUnsigned()) +
             byte[] toVerifyBytes = Convert.FromBase64String(data);
             byte[] signBytes = Convert.FromBase64String(sign);
             X509Certificate2 c2 = new X509Certificate2(publicKeyPath);
-            RSACryptoServiceProvider RSA = new RSACryptoServiceProvider();
-            RSA.FromXmlString(c2.PublicKey.Key.ToXmlString(false));          
-            bool result = RSA.VerifyData(toVerifyBytes, "MD5", signBytes);
+            RSACryptoServiceProvider rsa = new RSACryptoServiceProvider();
+            rsa.FromXmlString(c2.PublicKey.Key.ToXmlString(false));          
+            bool result = rsa.VerifyData(toVerifyBytes, "MD5", signBytes);
             return result;
         }
 
@@ -116,17 +116,17 @@ Convert.ToBase64String(privateKeyParam.Exponent.ToByteArrayUnsigned()) +
         public static string CFCAencryption(string publicKeyPath, string data)
         {
             X509Certificate2 c2 = new X509Certificate2(publicKeyPath);
-            string ns = c2.PublicKey.Key.ToXmlString(false);
-            string encipherText = RSAEncrypt(ns, data);
+            string xml = c2.PublicKey.Key.ToXmlString(false);
+            string encipherText = RSAEncrypt(xml, data);
             return encipherText;
         }
 
         /// <summary>
         /// CFCA私钥解密
         /// </summary>
-        public static string CFCADencryption(string prviateKeyPath, string data,string pfxPassword)
+        public static string CFCADencryption(string privateKeyPath, string data,string pfxPassword)
         {
-            X509Certificate2 c2 = new X509Certificate2(prviateKeyPath, pfxPassword, X509KeyStorageFlags.Exportable);
+            X509Certificate2 c2 = new X509Certificate2(privateKeyPath, pfxPassword, X509KeyStorageFlags.Exportable);
             string xml = c2.PrivateKey.ToXmlString(true);
             string decipherText = RSADecrypt(xml, data);
             return decipherText;

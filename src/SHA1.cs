@@ -9,11 +9,11 @@ namespace com.caltazo
         public static string EncryptToSHA1(string str)
         {
             SHA1CryptoServiceProvider sha = new SHA1CryptoServiceProvider();
-            byte[] str1 = Encoding.UTF8.GetBytes(str);
-            byte[] str2 = sha.ComputeHash(str1);
+            byte[] bytes = Encoding.UTF8.GetBytes(str);
+            byte[] hash = sha.ComputeHash(bytes);
             sha.Clear();
             sha.Dispose();
-            return Convert.ToBase64String(str2);
+            return Convert.ToBase64String(hash);
         }
 
     }

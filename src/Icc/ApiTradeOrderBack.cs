@@ -114,21 +114,21 @@ namespace com.caltazo.Icc
         public ApiTradeOrderBack(string responsestr)
             : base(responsestr)
         {
-            ApiTradeOrderBack ApiTradeOrderBack = JsonConvert.DeserializeObject<ApiTradeOrderBack>(responsestr);
-            MerchantId = ApiTradeOrderBack.MerchantId;
-            RequestId = ApiTradeOrderBack.RequestId;
-            Status = ApiTradeOrderBack.Status;
-            PaymentModeAlias = ApiTradeOrderBack.PaymentModeAlias;
-            BankNumber = ApiTradeOrderBack.BankNumber;
-            SerialNumber = ApiTradeOrderBack.SerialNumber;
-            Pstatus = ApiTradeOrderBack.Pstatus;
-            PstatusDescription = ApiTradeOrderBack.PstatusDescription;
-            OrderAmount = ApiTradeOrderBack.OrderAmount;
-            OrderCurrency = ApiTradeOrderBack.OrderCurrency;
-            SubmissionTime = ApiTradeOrderBack.SubmissionTime;
-            CompleteTime = ApiTradeOrderBack.CompleteTime;
-            Remark = ApiTradeOrderBack.Remark;
-            Hmac = ApiTradeOrderBack.Hmac;
+            ApiTradeOrderBack back = JsonConvert.DeserializeObject<ApiTradeOrderBack>(responsestr);
+            MerchantId = back.MerchantId;
+            RequestId = back.RequestId;
+            Status = back.Status;
+            PaymentModeAlias = back.PaymentModeAlias;
+            BankNumber = back.BankNumber;
+            SerialNumber = back.SerialNumber;
+            Pstatus = back.Pstatus;
+            PstatusDescription = back.PstatusDescription;
+            OrderAmount = back.OrderAmount;
+            OrderCurrency = back.OrderCurrency;
+            SubmissionTime = back.SubmissionTime;
+            CompleteTime = back.CompleteTime;
+            Remark = back.Remark;
+            Hmac = back.Hmac;
         }
     }
 

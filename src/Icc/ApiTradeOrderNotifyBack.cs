@@ -106,20 +106,20 @@ namespace com.caltazo.Icc
         public ApiTradeOrderNotifyBack(string responsestr)
             : base(responsestr)
         {
-            ApiTradeOrderNotifyBack ApiTradeOrderNotifyBack = JsonConvert.DeserializeObject<ApiTradeOrderNotifyBack>(responsestr);
-            MerchantId = ApiTradeOrderNotifyBack.MerchantId;
-            RequestId = ApiTradeOrderNotifyBack.RequestId;
-            PaymentModeAlias = ApiTradeOrderNotifyBack.PaymentModeAlias;
-            BankNumber = ApiTradeOrderNotifyBack.BankNumber;
-            SerialNumber = ApiTradeOrderNotifyBack.SerialNumber;
-            Pstatus = ApiTradeOrderNotifyBack.Pstatus;
-            PstatusDescription = ApiTradeOrderNotifyBack.PstatusDescription;
-            OrderAmount = ApiTradeOrderNotifyBack.OrderAmount;
-            OrderCurrency = ApiTradeOrderNotifyBack.OrderCurrency;
-            SubmissionTime = ApiTradeOrderNotifyBack.SubmissionTime;
-            CompleteTime = ApiTradeOrderNotifyBack.CompleteTime;
-            Remark = ApiTradeOrderNotifyBack.Remark;
-            Hmac = ApiTradeOrderNotifyBack.Hmac;
+            ApiTradeOrderNotifyBack back = JsonConvert.DeserializeObject<ApiTradeOrderNotifyBack>(responsestr);
+            MerchantId = back.MerchantId;
+            RequestId = back.RequestId;
+            PaymentModeAlias = back.PaymentModeAlias;
+            BankNumber = back.BankNumber;
+            SerialNumber = back.SerialNumber;
+            Pstatus = back.Pstatus;
+            PstatusDescription = back.PstatusDescription;
+            OrderAmount = back.OrderAmount;
+            OrderCurrency = back.OrderCurrency;
+            SubmissionTime = back.SubmissionTime;
+            CompleteTime = back.CompleteTime;
+            Remark = back.Remark;
+            Hmac = back.Hmac;
         }
 
     }

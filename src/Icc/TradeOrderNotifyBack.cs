@@ -12,20 +12,20 @@ namespace com.caltazo.Icc
         public TradeOrderNotifyBack(String responsestr)
             : base(responsestr)
         {
-            TradeOrderNotifyBack tradeorderback = Newtonsoft.Json.JsonConvert.DeserializeObject<TradeOrderNotifyBack>(responsestr);
-            this.MerchantId = tradeorderback.MerchantId;
-            this.RequestId = tradeorderback.RequestId;
-            this.PaymentModeAlias = tradeorderback.PaymentModeAlias;
-            this.BankNumber = tradeorderback.BankNumber;
-            this.SerialNumber = tradeorderback.SerialNumber;
-            this.Pstatus = tradeorderback.Pstatus;
-            this.PstatusDescription = tradeorderback.PstatusDescription;
-            this.OrderAmount = tradeorderback.OrderAmount;
-            this.OrderCurrency = tradeorderback.OrderCurrency;
-            this.SubmissionTime = tradeorderback.SubmissionTime;
-            this.CompleteTime = tradeorderback.CompleteTime;
-            this.Remark = tradeorderback.Remark;
-            this.Hmac = tradeorderback.Hmac;
+            TradeOrderNotifyBack tradeordernotifyback = Newtonsoft.Json.JsonConvert.DeserializeObject<TradeOrderNotifyBack>(responsestr);
+            this.MerchantId = tradeordernotifyback.MerchantId;
+            this.RequestId = tradeordernotifyback.RequestId;
+            this.PaymentModeAlias = tradeordernotifyback.PaymentModeAlias;
+            this.BankNumber = tradeordernotifyback.BankNumber;
+            this.SerialNumber = tradeordernotifyback.SerialNumber;
+            this.Pstatus = tradeordernotifyback.Pstatus;
+            this.PstatusDescription = tradeordernotifyback.PstatusDescription;
+            this.OrderAmount = tradeordernotifyback.OrderAmount;
+            this.OrderCurrency = tradeordernotifyback.OrderCurrency;
+            this.SubmissionTime = tradeordernotifyback.SubmissionTime;
+            this.CompleteTime = tradeordernotifyback.CompleteTime;
+            this.Remark = tradeordernotifyback.Remark;
+            this.Hmac = tradeordernotifyback.Hmac;
 
         }
         private string merchantid;
